@@ -3,6 +3,14 @@ using UnityEngine;
 [System.Serializable]
 public partial class Dance  : MonoBehaviour
 {
+    public Texture btnTexture;
+    public Texture btnTexture1;
+    public Texture btnTexture2;
+    public Texture btnTexture3;
+    public Texture btnTexture4;
+    public Texture btnTexture5;
+    public Texture btnTexture6;
+    public Texture btnTexture7;
     /// <summary>
     /// OnGUI may run several times per frame, so every button is rebuilt and checked on each call.
     /// All eight share one row at height/1.4 and are square, sized width/13.

@@ -3,6 +3,10 @@ using UnityEngine;
 [System.Serializable]
 public partial class buttons : MonoBehaviour
 {
+    public Texture btnTexture;
+    public Texture btnTexture2;
+    public Texture btnTexture5;
+    public Texture btnTexture7;
     /// <summary>
     /// This uses the same row layout as Dance, with only four of its slots used.
     /// </summary>

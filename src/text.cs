@@ -3,6 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public partial class text : MonoBehaviour 
 {
+	public int counter;
 	/// <summary>
 	/// The counter starts odd, so the text is not hidden until the first click.
 	/// </summary>
