@@ -34,7 +34,7 @@ namespace UnityEngine
 			return click is Vector2 point && position.Contains(point);
 		}
 		public static bool Button (Rect position, string text) {
-			return click is Vector2 point && position.Contains(point);
+			return Button(position, (Texture)null);
 		}
 	}
 
