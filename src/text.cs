@@ -5,11 +5,11 @@ public partial class text : MonoBehaviour
 {
 	public int counter;
 	/// <summary>
-	/// The counter starts odd, so the text is not hidden until the first click.
+	/// The counter starts even, so the text stays hidden until the first click shows it.
 	/// </summary>
 	public text() 
     {
-        counter = 1;
+        counter = 0;
     }
     public virtual void OnGUI (){
 		if (GUI.Button(new Rect(Screen.width/112.094f,Screen.height/25,Screen.width/20, Screen.width/20), "?")) {

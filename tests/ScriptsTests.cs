@@ -38,15 +38,15 @@ public class ScriptsTests
 	}
 
 	[Fact]
-	public void QuestionMarkHidesThenShowsTheInstructions () {
+	public void QuestionMarkShowsThenHidesTheInstructions () {
 		var instructions = new text();
 		Click(30, 50);
-		instructions.OnGUI();
-		Assert.False(instructions.guiText.enabled);
 		instructions.OnGUI();
 		Assert.True(instructions.guiText.enabled);
 		Assert.StartsWith("INSTRUCTIONS:", instructions.guiText.text);
 		Assert.Equal(Color.yellow, instructions.guiText.material.color);
+		instructions.OnGUI();
+		Assert.False(instructions.guiText.enabled);
 	}
 
 	[Fact]
